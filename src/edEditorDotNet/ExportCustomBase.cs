@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using norsaTra.solnoLin;
-using norsaTra.cppGen;
 using System.ComponentModel;
 
 namespace edEditorDotNet

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using norsaTra.solnoLin;
-using norsaTra.cppGen;
 
 namespace edEditorDotNet
 {
@@ -72,7 +71,7 @@ namespace edEditorDotNet
             // auxiliaryMetaDataPath
             // 
             this.auxiliaryMetaDataPath.BackColor = System.Drawing.Color.Transparent;
-            this.auxiliaryMetaDataPath.BrowseType = norsaTra.solnoLin.DialogPathLoader.EnumBrowseType.OpenFileDlg;
+            this.auxiliaryMetaDataPath.BrowseType = norsaTra.solnoLin.DialogPathLoader.EnumBrowseType.OpenFile;
             this.auxiliaryMetaDataPath.CheckFileExists = false;
             this.auxiliaryMetaDataPath.Description = null;
             this.auxiliaryMetaDataPath.Filter = null;

@@ -2,11 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using norsaTra.util;
-using norsaTra.config;
-using norsaTra.msgCrack;
 using norsaTra.solnoLin;
-using norsaTra.cppGen;
 
 namespace edEditorDotNet
 {

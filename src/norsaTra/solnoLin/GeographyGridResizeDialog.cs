@@ -2,9 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using norsaTra.palConst;
-using norsaTra.palControl;
-using norsaTra.palUtility;
 
 
 namespace norsaTra.solnoLin

@@ -214,7 +214,7 @@ namespace norsaTra.solnoLin
 			this.OsmFilePathInput.Anchor = ( (System.Windows.Forms.AnchorStyles)( ( ( System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left )
 						| System.Windows.Forms.AnchorStyles.Right ) ) );
 			this.OsmFilePathInput.BackColor = System.Drawing.Color.Transparent;
-			this.OsmFilePathInput.BrowseType = norsaTra.solnoLin.DialogPathLoader.EnumBrowseType.Open;
+			this.OsmFilePathInput.BrowseType = norsaTra.solnoLin.DialogPathLoader.EnumBrowseType.OpenFile;
 			this.OsmFilePathInput.CheckFileExists = true;
 			this.OsmFilePathInput.Description = null;
 			this.OsmFilePathInput.Filter = "OpenStreetMap file (*.osm)|*.osm";

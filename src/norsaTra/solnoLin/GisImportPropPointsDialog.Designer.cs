@@ -109,7 +109,7 @@ namespace norsaTra.solnoLin
             this.PropsShapefilePathInput.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.PropsShapefilePathInput.BackColor = System.Drawing.Color.Transparent;
-            this.PropsShapefilePathInput.BrowseType = norsaTra.solnoLin.DialogPathLoader.EnumBrowseType.File;
+            this.PropsShapefilePathInput.BrowseType = norsaTra.solnoLin.DialogPathLoader.EnumBrowseType.OpenFile;
             this.PropsShapefilePathInput.CheckFileExists = true;
             this.PropsShapefilePathInput.Description = null;
             this.PropsShapefilePathInput.Filter = "Shapefile (*.shp)|*.shp";

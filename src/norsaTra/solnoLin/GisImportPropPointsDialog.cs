@@ -4,6 +4,8 @@ using System.Runtime.CompilerServices;
 
 namespace norsaTra.solnoLin
 {
+    public delegate void PropPointsDialogOnShownHandler(object sender, EventArgs e);
+
     /// <summary>
     /// A dialog for importing prop placement points from a shapefile.
     /// </summary>

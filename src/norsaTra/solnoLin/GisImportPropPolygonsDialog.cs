@@ -3,6 +3,8 @@ using System.Windows.Forms;
 
 namespace norsaTra.solnoLin
 {
+    public delegate void PropPolygonsDialogOnShownHandler(object sender, EventArgs e);
+
     /// <summary>
     /// GisImportPropPolygons dialog.
     /// </summary>

@@ -181,7 +181,7 @@ namespace norsaTra.solnoLin
             // RoadsFilePath
             // 
             this.RoadsFilePath.BackColor = System.Drawing.Color.Transparent;
-            this.RoadsFilePath.BrowseType = norsaTra.solnoLin.DialogPathLoader.EnumBrowseType.OpenFileDialog;
+            this.RoadsFilePath.BrowseType = norsaTra.solnoLin.DialogPathLoader.EnumBrowseType.OpenFile;
             this.RoadsFilePath.CheckFileExists = true;
             this.RoadsFilePath.Description = null;
             this.RoadsFilePath.Filter = "Shapefile (*.shp)|*.shp";

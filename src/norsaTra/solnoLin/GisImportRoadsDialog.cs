@@ -5,6 +5,8 @@ using norsaTra.solnoLin;
 
 namespace norsaTra.solnoLin
 {
+	public delegate void RoadsDialogOnShownHandler(object sender, EventArgs e);
+
 	[CPPCodeGenerationAttribute(OutputFile = @"..\edEditor\edGISBorkDialogs\GisImportRoadsDialog", Win32PCOnly = true)]
 	[DialogBoxCreatorAttribute]
 	public partial class GisImportRoadsDialog : DialogBoxBase

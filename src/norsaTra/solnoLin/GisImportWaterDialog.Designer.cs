@@ -67,7 +67,7 @@ namespace norsaTra.solnoLin
             this.WaterShapefilePathInput.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.WaterShapefilePathInput.BackColor = System.Drawing.Color.Transparent;
-            this.WaterShapefilePathInput.BrowseType = DialogPathLoader.EnumBrowseType.File;
+            this.WaterShapefilePathInput.BrowseType = DialogPathLoader.EnumBrowseType.OpenFile;
             this.WaterShapefilePathInput.CheckFileExists = true;
             this.WaterShapefilePathInput.Description = null;
             this.WaterShapefilePathInput.Filter = "Shapefile (*.shp)|*.shp";

@@ -3,6 +3,8 @@ using System.Windows.Forms;
 
 namespace norsaTra.solnoLin
 {
+    public delegate void WaterDialogOnShownHandler(object sender, EventArgs e);
+
     [CPPCodeGenerationAttribute(OutputFile = "..\\edEditor\\edGISBorkDialogs\\GisImportWaterDialog", Win32PCOnly = true)]
     [DialogBoxCreatorAttribute()]
     public partial class GisImportWaterDialog : DialogBoxBase

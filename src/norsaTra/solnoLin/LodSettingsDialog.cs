@@ -4,6 +4,8 @@ using norsaTra;
 
 namespace norsaTra.solnoLin
 {
+	public delegate void LodValueChangedHandler(object sender, EventArgs e);
+
 	[CPPCodeGenerationAttribute(OutputFile = "..\\edEditor\\edLod\\LodSettingsDialog", Win32PCOnly = true)]
 	[DialogBoxCreatorAttribute]
 	public class LodSettingsDialog : DialogBoxBase {

@@ -240,7 +240,7 @@ namespace norsaTra.solnoLin
 			// ImageOverlayFilePathInput
 			// 
 			this.ImageOverlayFilePathInput.BackColor = System.Drawing.Color.Transparent;
-			this.ImageOverlayFilePathInput.BrowseType = norsaTra.solnoLin.DialogPathLoader.EnumBrowseType.File;
+			this.ImageOverlayFilePathInput.BrowseType = norsaTra.solnoLin.DialogPathLoader.EnumBrowseType.OpenFile;
 			this.ImageOverlayFilePathInput.CheckFileExists = true;
 			this.ImageOverlayFilePathInput.Description = null;
 			this.ImageOverlayFilePathInput.Filter = null;

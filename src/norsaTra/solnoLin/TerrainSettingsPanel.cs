@@ -4,6 +4,8 @@ using System.Windows.Forms;
 
 namespace norsaTra.solnoLin
 {
+	public delegate void TerrainValueChangedHandler(object sender, EventArgs e);
+
 	public partial class TerrainSettingsPanel : UserControl, IDialogContainer
 	{
 		public TerrainSettingsPanel()

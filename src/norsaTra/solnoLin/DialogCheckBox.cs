@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+
+namespace norsaTra.solnoLin
+{
+	public class DialogCheckBox : CheckBox, IDialogValue
+	{
+		public bool SaveToConfig { get; set; }
+
+		public string DialogValue
+		{
+			get { return this.Checked.ToString(); }
+			set { this.Checked = bool.Parse(value); }
+		}
+	}
+}

@@ -1,0 +1,109 @@
+using System;
+using System.Windows.Forms;
+
+namespace norsaTra.solnoLin
+{
+	/// <summary>
+	/// A group box whose caption is a check box showing the group's Text. While unchecked, the
+	/// children are disabled unless DisableChildrenIfUnchecked is false.
+	/// </summary>
+	public class DialogCheckGroupBox : GroupBox, IDialogValue
+	{
+		private CheckBox mCaptionCheckBox;
+		private bool mDisableChildrenIfUnchecked = true;
+
+		public DialogCheckGroupBox()
+		{
+			mCaptionCheckBox = new CheckBox();
+			mCaptionCheckBox.AutoSize = true;
+			mCaptionCheckBox.Location = new System.Drawing.Point(8, 0);
+			mCaptionCheckBox.CheckedChanged += new EventHandler(CaptionCheckBox_CheckedChanged);
+			mCaptionCheckBox.CheckStateChanged += new EventHandler(CaptionCheckBox_CheckStateChanged);
+			this.Controls.Add(mCaptionCheckBox);
+			SyncChildren();
+		}
+
+		public event EventHandler CheckedChanged;
+		public event EventHandler CheckStateChanged;
+
+		public bool SaveToConfig { get; set; }
+
+		public string DialogValue
+		{
+			get { return this.Checked.ToString(); }
+			set { this.Checked = bool.Parse(value); }
+		}
+
+		public override string Text
+		{
+			get { return mCaptionCheckBox == null ? "" : mCaptionCheckBox.Text; }
+			set
+			{
+				if (mCaptionCheckBox != null)
+				{
+					mCaptionCheckBox.Text = value;
+				}
+			}
+		}
+
+		public bool Checked
+		{
+			get { return mCaptionCheckBox.Checked; }
+			set { mCaptionCheckBox.Checked = value; }
+		}
+
+		public CheckState CheckState
+		{
+			get { return mCaptionCheckBox.CheckState; }
+			set { mCaptionCheckBox.CheckState = value; }
+		}
+
+		public bool DisableChildrenIfUnchecked
+		{
+			get { return mDisableChildrenIfUnchecked; }
+			set
+			{
+				mDisableChildrenIfUnchecked = value;
+				SyncChildren();
+			}
+		}
+
+		protected override void OnControlAdded(ControlEventArgs e)
+		{
+			base.OnControlAdded(e);
+			SyncChildren();
+		}
+
+		private void SyncChildren()
+		{
+			if (!mDisableChildrenIfUnchecked)
+			{
+				return;
+			}
+			foreach (Control child in this.Controls)
+			{
+				if (child != mCaptionCheckBox)
+				{
+					child.Enabled = mCaptionCheckBox.Checked;
+				}
+			}
+		}
+
+		private void CaptionCheckBox_CheckedChanged(object sender, EventArgs e)
+		{
+			SyncChildren();
+			if (CheckedChanged != null)
+			{
+				CheckedChanged(this, e);
+			}
+		}
+
+		private void CaptionCheckBox_CheckStateChanged(object sender, EventArgs e)
+		{
+			if (CheckStateChanged != null)
+			{
+				CheckStateChanged(this, e);
+			}
+		}
+	}
+}

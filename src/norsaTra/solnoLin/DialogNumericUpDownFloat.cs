@@ -1,0 +1,6 @@
+namespace norsaTra.solnoLin
+{
+	public class DialogNumericUpDownFloat : DialogNumericUpDown
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace norsaTra.solnoLin
+{
+	public class DialogNumericUpDownInt : DialogNumericUpDown
+	{
+	}
+}

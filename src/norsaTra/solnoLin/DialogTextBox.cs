@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+
+namespace norsaTra.solnoLin
+{
+	public class DialogTextBox : TextBox, IDialogValue
+	{
+		public bool SaveToConfig { get; set; }
+
+		public string DialogValue
+		{
+			get { return this.Text; }
+			set { this.Text = value; }
+		}
+	}
+}
