@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using norsaTra.solnoLin;
 
@@ -43,20 +44,76 @@ namespace edEditorDotNet.Tests
         }
 
         /// <summary>
+        /// Raises the key press as typing does; true when the control refused the key.
+        /// </summary>
+        protected static bool Type(Control control, char key)
+        {
+            var e = new KeyPressEventArgs(key);
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+            return e.Handled;
+        }
+
+        /// <summary>
+        /// Raises the release of a key, as after typing it.
+        /// </summary>
+        protected static void KeyUp(Control control, Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new KeyEventArgs(key) });
+        }
+
+        /// <summary>
+        /// Runs the user's part on the next window that opens, such as a message box or a file
+        /// dialog, and closes it.
+        /// </summary>
+        protected static void WhenOpened(Action<Form> user)
+        {
+            int before = Application.OpenForms.Count;
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                if (Application.OpenForms.Count > before)
+                {
+                    timer.Dispose();
+                    Form window = Application.OpenForms[Application.OpenForms.Count - 1];
+                    user(window);
+                    window.Close();
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>
         /// Shows the dialog modally and runs the user's part once it is shown; a dialog the user
         /// left open is cancelled.
         /// </summary>
         protected static DialogResult Show(DialogBoxBase dialog, Action user)
         {
+            Exception failure = null;
             dialog.Shown += delegate
             {
-                user();
-                if (dialog.Visible && dialog.DialogResult == DialogResult.None)
+                dialog.BeginInvoke((MethodInvoker)delegate
                 {
-                    dialog.DialogResult = DialogResult.Cancel;
-                }
+                    try
+                    {
+                        user();
+                    }
+                    catch (Exception e)
+                    {
+                        failure = e;
+                    }
+                    if (dialog.DialogResult == DialogResult.None)
+                    {
+                        dialog.DialogResult = DialogResult.Cancel;
+                    }
+                });
             };
-            return dialog.ShowDialog();
+            DialogResult result = dialog.ShowDialog();
+            if (failure != null)
+            {
+                throw new TargetInvocationException(failure);
+            }
+            return result;
         }
     }
 }

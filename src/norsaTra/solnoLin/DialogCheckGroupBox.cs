@@ -11,6 +11,7 @@ namespace norsaTra.solnoLin
 	{
 		private CheckBox mCaptionCheckBox;
 		private bool mDisableChildrenIfUnchecked = true;
+		private CheckState mRaisedCheckState = CheckState.Unchecked;
 
 		public DialogCheckGroupBox()
 		{
@@ -96,10 +97,24 @@ namespace norsaTra.solnoLin
 			{
 				CheckedChanged(this, e);
 			}
+			RaiseCheckStateChanged(e);
 		}
 
+		/// <summary>
+		/// Raised once for each new state, whichever event of the caption reports it first.
+		/// </summary>
 		private void CaptionCheckBox_CheckStateChanged(object sender, EventArgs e)
 		{
+			RaiseCheckStateChanged(e);
+		}
+
+		private void RaiseCheckStateChanged(EventArgs e)
+		{
+			if (mRaisedCheckState == mCaptionCheckBox.CheckState)
+			{
+				return;
+			}
+			mRaisedCheckState = mCaptionCheckBox.CheckState;
 			if (CheckStateChanged != null)
 			{
 				CheckStateChanged(this, e);

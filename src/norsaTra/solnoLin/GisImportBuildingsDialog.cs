@@ -286,6 +286,7 @@ namespace norsaTra.solnoLin
 		private void HeightsCheckGroupBox_CheckStateChanged(object sender, EventArgs e)
 		{
 			SyncHeightUnitInput();
+			SyncOkButton();
 		}
 
 		/// <summary>

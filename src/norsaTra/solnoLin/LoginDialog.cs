@@ -64,6 +64,7 @@ namespace norsaTra.solnoLin
             Password.TabIndex = 4;
             Password.UseSystemPasswordChar = true;
             Password.Validated += new System.EventHandler(Password_Validated);
+            Password.TextChanged += new System.EventHandler(Password_Validated);
             Password.KeyUp += new System.Windows.Forms.KeyEventHandler(Password_KeyUp);
             label1.AutoSize = true;
             label1.Location = new System.Drawing.Point(25, 23);

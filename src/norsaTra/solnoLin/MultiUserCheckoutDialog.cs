@@ -68,6 +68,7 @@ namespace norsaTra.solnoLin
 			this.librarySelectionBox.Name = "librarySelectionBox";
 			this.librarySelectionBox.Size = new System.Drawing.Size(132, 21);
 			this.librarySelectionBox.TabIndex = 1;
+			this.librarySelectionBox.TextChanged += new System.EventHandler(this.selectionBox_TextChanged);
 			// 
 			// dialogLabel1
 			// 
@@ -94,6 +95,7 @@ namespace norsaTra.solnoLin
 			this.terrainSelectionBox.Name = "terrainSelectionBox";
 			this.terrainSelectionBox.Size = new System.Drawing.Size(132, 21);
 			this.terrainSelectionBox.TabIndex = 4;
+			this.terrainSelectionBox.TextChanged += new System.EventHandler(this.selectionBox_TextChanged);
 			// 
 			// newLibraryName
 			// 
@@ -242,8 +244,7 @@ namespace norsaTra.solnoLin
         }
 
         /// <summary>
-        /// Combo box selection changes are not wired to this method, so OK only refreshes after a
-        /// toggle or name edit.
+        /// Runs after every toggle, name edit and selection change.
         /// </summary>
         private void SyncOkButton()
         {
@@ -284,6 +285,11 @@ namespace norsaTra.solnoLin
         }
 
         private void newTerrainName_TextChanged(object sender, EventArgs e)
+        {
+            SyncOkButton();
+        }
+
+        private void selectionBox_TextChanged(object sender, EventArgs e)
         {
             SyncOkButton();
         }
