@@ -67,15 +67,15 @@ namespace edEditorDotNet.Tests
         /// </summary>
         protected static void WhenOpened(Action<Form> user)
         {
-            int before = Application.OpenForms.Count;
+            Form[] before = Application.OpenForms.Cast<Form>().ToArray();
             Timer timer = new Timer();
             timer.Interval = 50;
             timer.Tick += delegate
             {
-                if (Application.OpenForms.Count > before)
+                Form window = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && !before.Contains(f));
+                if (window != null)
                 {
                     timer.Dispose();
-                    Form window = Application.OpenForms[Application.OpenForms.Count - 1];
                     user(window);
                     window.Close();
                 }

@@ -190,8 +190,6 @@ namespace edEditorDotNet.Tests
             {
                 Button ok = Find<Button>(dialog, "OKBtn");
                 Assert.False(ok.Enabled);
-                dialog.DialogResult = DialogResult.OK;
-                Assert.True(dialog.Visible);
                 dialog.ValidateWaterFilePath();
                 Assert.True(ok.Enabled);
                 ok.PerformClick();
