@@ -26,7 +26,7 @@ namespace edEditorDotNet.ExportDialogItems
             this.exportPath.Location = new Point(3, 24);
             this.exportPath.Name = "exportPath";
             this.exportPath.SaveToConfig = true;
-            this.exportPath.Width = this.Width - 6;
+            this.exportPath.Size = new Size(this.Width - 6, 24);
             this.Controls.Add(this.exportPathLabel);
             this.Controls.Add(this.exportPath);
             this.Name = "ExportPathControl";
