@@ -21,7 +21,6 @@ namespace norsaTra.solnoLin
 			mCaptionCheckBox.CheckedChanged += new EventHandler(CaptionCheckBox_CheckedChanged);
 			mCaptionCheckBox.CheckStateChanged += new EventHandler(CaptionCheckBox_CheckStateChanged);
 			this.Controls.Add(mCaptionCheckBox);
-			SyncChildren();
 		}
 
 		public event EventHandler CheckedChanged;
