@@ -144,7 +144,7 @@ namespace edEditorDotNet
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoSize = true;
-            this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowOnly;
             this.CancelButton = this.cancelButton;
             this.ClientSize = new System.Drawing.Size(394, 209);
             this.Controls.Add(this.SearchOptionsGroupBox);

@@ -637,7 +637,7 @@ namespace norsaTra.solnoLin
             // TerrainSettingsPanel
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(TerrainPropertiesGroupBox);
             this.Name = "TerrainSettingsPanel";
             this.Size = new System.Drawing.Size(800, 350);
