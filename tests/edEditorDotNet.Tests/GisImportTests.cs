@@ -45,6 +45,11 @@ namespace edEditorDotNet.Tests
             });
             Assert.Equal(DialogResult.OK, result);
             Assert.Equal("0.5", Value(dialog, "HeightUnitConversionToMetersTextBox"));
+
+            GisImportBuildingsDialog next = (GisImportBuildingsDialog)Create("GisImportBuildingsDialog");
+            Assert.Equal("True", Value(next, "HeightsCheckGroupBox"));
+            next.HeightTab_SetHeightUnitItems(new string[] { "meters" }, new string[] { "1.0" });
+            Assert.Equal("1.0", Value(next, "HeightUnitConversionToMetersTextBox"));
         }
 
         [Fact]

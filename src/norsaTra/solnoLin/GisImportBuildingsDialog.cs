@@ -169,13 +169,14 @@ namespace norsaTra.solnoLin
 		{
 			HeightUnitsComboBox.Items.Clear();
 			HeightUnitsComboBox.Items.AddRange(itemNames);
+			// The factor array is stored before the first unit is selected, since the selection
+			// syncs the input while heights are checked.
+			this.HeightTab_HeightUnitConversionFactorItems = itemConversionFactors;
 			// The first unit is preselected, so the unit check in IsValidInput passes as soon as
 			// any unit names are supplied.
 			HeightUnitsComboBox.SelectedIndex = 0;
 
-			// The factor array is stored after the names are added, and the input is re-synced
-			// explicitly so the text box matches the preselected first unit.
-			this.HeightTab_HeightUnitConversionFactorItems = itemConversionFactors;
+			// The input is re-synced explicitly so the text box matches the preselected first unit.
 			this.SyncHeightUnitInput();
 		}
 
