@@ -20,7 +20,7 @@ namespace edEditorDotNet.Tests
             Find<ComboBox>(dialog, "ExportSupportedOptions").Items.AddRange(new object[] {
                 "exportGraphics;exportProps;exportPropsText;exportLighting",
                 "exportGraphics;exportProps;exportLighting;exportGraphicsMerge;exportPropsMerge;exportLightingMerge",
-                "exportGraphics;exportProps" });
+                "exportGraphics" });
             return dialog;
         }
 
@@ -83,12 +83,14 @@ namespace edEditorDotNet.Tests
                 Set(dialog, "ExporterName", "OpenFlight");
                 Assert.False(lighting.Enabled);
                 Assert.False(lighting.Checked);
+                Assert.False(props.Checked);
                 Assert.False(merge.Enabled);
                 Assert.False(merge.Checked);
 
                 Set(dialog, "ExporterName", "Collada");
                 Assert.True(lighting.Enabled);
                 Assert.True(lighting.Checked);
+                Assert.True(props.Checked);
                 Assert.Equal("Props (XML)", props.Text);
 
                 Assert.True(Find<UserControl>(dialog, "exportProps1").Enabled);

@@ -589,6 +589,7 @@ internal class UiEnableManager
                     else
                     {
                         this.prevValue = this.checkBox.Checked;
+                        this.checkBox.Enabled = false;
                         this.checkBox.Checked = false;
                     }
                     if (value)
