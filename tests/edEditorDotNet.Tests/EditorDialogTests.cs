@@ -194,6 +194,12 @@ namespace edEditorDotNet.Tests
                 Assert.Equal("256", Value(dialog, "gridResolutionY"));
                 Assert.Equal("\u2190", anchor.Controls[5].Text);
                 Assert.Equal("\u2191", anchor.Controls[7].Text);
+                Set(dialog, "gridResolutionX", "64");
+                Find<NumericUpDown>(dialog, "gridResolutionX").DownButton();
+                Assert.Equal("32", Value(dialog, "gridResolutionY"));
+                Set(dialog, "resAspectRatio", "1.5");
+                Set(dialog, "gridResolutionX", "1000");
+                Assert.Equal("667", Value(dialog, "gridResolutionY"));
                 Click(dialog, "okBtn");
             });
             Assert.Equal(DialogResult.OK, result);
@@ -294,12 +300,13 @@ namespace edEditorDotNet.Tests
                 WhenOpened(window =>
                 {
                     Assert.Equal("2", Value((DialogBoxBase)window, "LodCountInput"));
-                    Set((DialogBoxBase)window, "LodCountInput", "4");
+                    Set((DialogBoxBase)window, "LodCountInput", "12");
                     Click(window, "mOkButton");
                 });
                 dialog.SetLodCountButton.PerformClick();
-                Assert.Equal(4, dialog.GetLodCount());
-                Assert.Equal(new[] { "LOD 0 (Highest)", "LOD 1", "LOD 2", "LOD 3 (Lowest)" }, dialog.LodChooserListBox.Items.Cast<string>());
+                Assert.Equal(12, dialog.GetLodCount());
+                Assert.Equal(new[] { "LOD 0 (Highest)", "LOD 1", "LOD 2" }, dialog.LodChooserListBox.Items.Cast<string>().Take(3));
+                Assert.Equal(new[] { "LOD 10", "LOD 11 (Lowest)" }, dialog.LodChooserListBox.Items.Cast<string>().Skip(10));
                 Assert.Equal(-1, dialog.OverheadResolutionIndex);
                 dialog.OverheadRender = true;
                 Assert.Equal(0, dialog.OverheadResolutionIndex);

@@ -449,7 +449,7 @@ namespace norsaTra.solnoLin
 				// With constrain on, X and Y update each other through resAspectRatio (width /
 				// height); setting Y here fires Y's ValueChanged, which writes X back. A ratio of
 				// zero would make this division throw.
-				gridResolutionY.Value = gridResolutionX.Value / resAspectRatio.Value;
+				gridResolutionY.Value = Math.Min(Math.Max(gridResolutionX.Value / resAspectRatio.Value, gridResolutionY.Minimum), gridResolutionY.Maximum);
 			}
 			SyncAnchorPanelMode();
 		}
@@ -459,7 +459,7 @@ namespace norsaTra.solnoLin
 			if (maintainAspect.Checked)
 			{
 				// Mirror of the X handler: X = Y * ratio, e.g. Y 512 with ratio 2 gives X 1024.
-				gridResolutionX.Value = gridResolutionY.Value * resAspectRatio.Value;
+				gridResolutionX.Value = Math.Min(Math.Max(gridResolutionY.Value * resAspectRatio.Value, gridResolutionX.Minimum), gridResolutionX.Maximum);
 			}
 			SyncAnchorPanelMode();
 		}
@@ -470,7 +470,7 @@ namespace norsaTra.solnoLin
 			{
 				// Re-applies the ratio when constrain is switched back on, treating X as the value
 				// to keep.
-				gridResolutionY.Value = gridResolutionX.Value / resAspectRatio.Value;
+				gridResolutionY.Value = Math.Min(Math.Max(gridResolutionX.Value / resAspectRatio.Value, gridResolutionY.Minimum), gridResolutionY.Maximum);
 			}
 			SyncAnchorPanelMode();
 		}

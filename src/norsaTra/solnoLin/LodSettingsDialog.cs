@@ -361,7 +361,7 @@ namespace norsaTra.solnoLin
 			this.mLodChooserListBox.Name = "mLodChooserListBox";
 			this.mLodChooserListBox.SaveToConfig = true;
 			this.mLodChooserListBox.Size = new System.Drawing.Size(130, 407);
-			this.mLodChooserListBox.Sorted = true;
+			this.mLodChooserListBox.Sorted = false;
 			this.mLodChooserListBox.TabIndex = 1;
 			// 
 			// RoadLodGroupBox
