@@ -68,7 +68,8 @@ namespace DialogHost
         }
 
         /// <summary>
-        /// Gives the dialogs that open other dialogs what the editor gives them.
+        /// Gives the dialogs that open other dialogs what the editor gives them, and joins the
+        /// buttons that the editor handles.
         /// </summary>
         private static void ConnectChildDialogs(DialogBoxBase dialog)
         {
@@ -98,6 +99,17 @@ namespace DialogHost
             {
                 buildings.HeightTab_SetHeightUnitItems(new string[] { "meters", "feet", "custom" },
                     new string[] { "1.0", "0.3048", "0.0" });
+            }
+
+            TerrainSettingsDialog terrain = dialog as TerrainSettingsDialog;
+            if (terrain != null)
+            {
+                TerrainSettingsPanel panel = terrain.GetTerrainSettingsPanel();
+                panel.ClearGeolocationValuesButton.Click += delegate
+                {
+                    panel.ClearTerrainOrigin();
+                    panel.ClearRegionValues();
+                };
             }
         }
 

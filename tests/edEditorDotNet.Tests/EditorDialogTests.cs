@@ -214,6 +214,11 @@ namespace edEditorDotNet.Tests
             panel.SetTerrainSize(1030, 512);
             panel.SetTileSize(51.2f, 512);
             panel.SetTerrainOrigin(47.5, -122.25);
+            panel.ClearGeolocationValuesButton.Click += delegate
+            {
+                panel.ClearTerrainOrigin();
+                panel.ClearRegionValues();
+            };
             dialog.EnableProjectPanel(true);
             Button ok = Find<Button>(dialog, "okButton");
             DialogResult result = Show(dialog, () =>
@@ -229,11 +234,15 @@ namespace edEditorDotNet.Tests
                 Assert.False(ok.Enabled);
                 panel.TerrainSizeX.Value = 2050;
                 Assert.Equal("41", Value(dialog, "TileCountXInput"));
+                Assert.Equal(47.5m, panel.TerrainOriginLatitude.Value);
+                panel.RegionNorthLatitude.Value = 10;
+                panel.SetGeolocatedTerrain(true);
+                panel.ClearGeolocationValuesButton.PerformClick();
                 ok.PerformClick();
             });
             Assert.Equal(DialogResult.OK, result);
-            Assert.Equal(47.5m, panel.TerrainOriginLatitude.Value);
-            Assert.Equal(-122.25m, panel.TerrainOriginLongitude.Value);
+            Assert.Equal(0m, panel.TerrainOriginLatitude.Value);
+            Assert.Equal(0m, panel.RegionNorthLatitude.Value);
         }
 
         [Theory]
@@ -271,6 +280,9 @@ namespace edEditorDotNet.Tests
                 Assert.Equal("10", Value(dialog, "TileSizeYInput"));
                 Assert.Equal("1", Value(dialog, "TileCountYInput"));
                 Assert.False(Find<NumericUpDown>(dialog, "TileSizeXInput").Enabled);
+                panel.TerrainSizeY.Value = 15000;
+                Assert.Equal("15000", Value(dialog, "TileSizeYInput"));
+                Assert.Equal("1", Value(dialog, "TileCountYInput"));
             });
         }
 

@@ -69,7 +69,9 @@ namespace norsaTra.solnoLin
 
 				// Tile size has a minimum of 10, so a terrain smaller than that gets the minimum
 				// tile size. For a 4 m terrain the tile is 10 m and the count is still
-				// Ceiling(0.4) = 1.
+				// Ceiling(0.4) = 1. Its maximum is raised to a larger terrain's size.
+				TileSizeXInput.Maximum = Math.Max(TerrainSizeXInput.Value, TileSizeXInput.Maximum);
+				TileSizeYInput.Maximum = Math.Max(TerrainSizeYInput.Value, TileSizeYInput.Maximum);
 				TileSizeXInput.Value = Math.Max(TerrainSizeXInput.Value, TileSizeXInput.Minimum);
 				TileSizeYInput.Value = Math.Max(TerrainSizeYInput.Value, TileSizeYInput.Minimum);
 
