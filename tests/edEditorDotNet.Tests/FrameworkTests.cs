@@ -72,8 +72,9 @@ namespace edEditorDotNet.Tests
             Assert.False(child.Enabled);
 
             group.DisableChildrenIfUnchecked = false;
-            child.Enabled = true;
+            Assert.False(child.Enabled);
             group.Checked = true;
+            Assert.True(child.Enabled);
             group.Checked = false;
             Assert.True(child.Enabled);
             Assert.Equal("Enable grid", group.Text);

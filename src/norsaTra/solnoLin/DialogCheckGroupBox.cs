@@ -1,11 +1,12 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace norsaTra.solnoLin
 {
 	/// <summary>
 	/// A group box whose caption is a check box showing the group's Text. While unchecked, the
-	/// children are disabled unless DisableChildrenIfUnchecked is false.
+	/// children are disabled unless DisableChildrenIfUnchecked is false; checking enables them.
 	/// </summary>
 	public class DialogCheckGroupBox : GroupBox, IDialogValue
 	{
@@ -18,6 +19,7 @@ namespace norsaTra.solnoLin
 			mCaptionCheckBox = new CheckBox();
 			mCaptionCheckBox.AutoSize = true;
 			mCaptionCheckBox.Location = new System.Drawing.Point(8, 0);
+			mCaptionCheckBox.ForeColor = SystemColors.ControlText;
 			mCaptionCheckBox.CheckedChanged += new EventHandler(CaptionCheckBox_CheckedChanged);
 			mCaptionCheckBox.CheckStateChanged += new EventHandler(CaptionCheckBox_CheckStateChanged);
 			this.Controls.Add(mCaptionCheckBox);
@@ -76,17 +78,28 @@ namespace norsaTra.solnoLin
 
 		private void SyncChildren()
 		{
-			if (!mDisableChildrenIfUnchecked)
-			{
-				return;
-			}
 			foreach (Control child in this.Controls)
 			{
-				if (child != mCaptionCheckBox)
+				if (child != mCaptionCheckBox && (mDisableChildrenIfUnchecked || mCaptionCheckBox.Checked))
 				{
 					child.Enabled = mCaptionCheckBox.Checked;
 				}
 			}
+		}
+
+		/// <summary>
+		/// The caption is painted on the background behind a transparent group, so that it covers
+		/// the group's own text.
+		/// </summary>
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			Control background = this;
+			while (background.BackColor.A < 255 && background.Parent != null)
+			{
+				background = background.Parent;
+			}
+			mCaptionCheckBox.BackColor = background.BackColor;
+			base.OnPaint(e);
 		}
 
 		private void CaptionCheckBox_CheckedChanged(object sender, EventArgs e)
