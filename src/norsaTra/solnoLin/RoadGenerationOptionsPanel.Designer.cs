@@ -229,7 +229,7 @@ namespace norsaTra.solnoLin
             // RoadGenerationOptionsPanel
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.RoadGenerationGroupBox);
             this.Margin = new System.Windows.Forms.Padding(6);
             this.Name = "RoadGenerationOptionsPanel";
