@@ -206,9 +206,9 @@ namespace edEditorDotNet
         private System.Windows.Forms.GroupBox groupBox1;
 
         bool embedEnable = false;
-        bool diffEnable = false;
-        bool sameEnable = false;
-        bool sameCopyEnable = false;
+        bool diffEnable = true;
+        bool sameEnable = true;
+        bool sameCopyEnable = true;
 
         public norsaTra.solnoLin.DialogCheckBox EmbedPropsCheckBox
         {
@@ -263,9 +263,12 @@ namespace edEditorDotNet
         public void UpdateUI()
         {
             embedEnable = EmbedProps.Enabled;
-            diffEnable = ReferenceFilesDifferent.Enabled;
-            sameEnable = ReferenceFilesSame.Enabled;
-            sameCopyEnable = ReferenceFilesCopySame.Enabled;
+            // While props are embedded the reference options are locked off, so one found
+            // disabled then keeps the state it was last allowed.
+            bool locked = EmbedProps.Checked;
+            diffEnable = ReferenceFilesDifferent.Enabled || locked && diffEnable;
+            sameEnable = ReferenceFilesSame.Enabled || locked && sameEnable;
+            sameCopyEnable = ReferenceFilesCopySame.Enabled || locked && sameCopyEnable;
 
             SetReferencePathEnable();
             EmbedProps_CheckedChanged(null, EventArgs.Empty);

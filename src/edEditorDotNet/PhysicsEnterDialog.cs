@@ -243,8 +243,10 @@ namespace edEditorDotNet
 
         private void mViewControlsButton_Click(object sender, EventArgs e)
         {
-            PhysicsControllerDialog ControlsDialog = new PhysicsControllerDialog();
-            ControlsDialog.ShowDialog();
+            using (PhysicsControllerDialog ControlsDialog = new PhysicsControllerDialog())
+            {
+                ControlsDialog.ShowDialog();
+            }
         }
     }
 }

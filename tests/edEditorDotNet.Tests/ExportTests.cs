@@ -18,8 +18,8 @@ namespace edEditorDotNet.Tests
             Find<ComboBox>(dialog, "ExporterName").Items.AddRange(new object[] { "Collada", "FBX", "OpenFlight" });
             Find<ComboBox>(dialog, "ExportFilters").Items.AddRange(new object[] { "dae", "fbx;obj", "flt" });
             Find<ComboBox>(dialog, "ExportSupportedOptions").Items.AddRange(new object[] {
-                "exportGraphics;exportProps;exportPropsText;exportLighting",
-                "exportGraphics;exportProps;exportLighting;exportGraphicsMerge;exportPropsMerge;exportLightingMerge",
+                "exportGraphics;exportProps;exportPropsText;exportLighting;ReferenceFilesDifferent;EmbedProps",
+                "exportGraphics;exportProps;exportLighting;exportGraphicsMerge;exportPropsMerge;exportLightingMerge;ReferenceFilesDifferent",
                 "exportGraphics" });
             return dialog;
         }
@@ -33,12 +33,12 @@ namespace edEditorDotNet.Tests
         public void StandardExportFollowsTheChosenExporter()
         {
             DialogBoxBase dialog = CreateStandardExport();
-            Set(dialog, "exportPath", "/tmp/out/city.dae");
+            Set(dialog, "exportPath", "/tmp/out.2/city");
             TabControl tabs = Find<TabControl>(dialog, "tabControl1");
             DialogResult result = Show(dialog, () =>
             {
                 Set(dialog, "ExporterName", "FBX");
-                Assert.Equal("/tmp/out/city.fbx", Value(dialog, "exportPath"));
+                Assert.Equal("/tmp/out.2/city.fbx", Value(dialog, "exportPath"));
                 Assert.Equal("FBX (*.fbx)|*.fbx|FBX (*.obj)|*.obj", Find<ExportPathControl>(dialog, "exportPath1").Filter);
                 Assert.Equal("FBX Options", CustomTab(dialog).Text);
                 tabs.SelectedTab = CustomTab(dialog);
@@ -54,7 +54,7 @@ namespace edEditorDotNet.Tests
                 Set(dialog, "ExporterName", "OpenFlight");
                 Assert.Equal(3, tabs.TabPages.Count);
                 Assert.Equal("OpenFlight Options", CustomTab(dialog).Text);
-                Assert.Equal("/tmp/out/city.flt", Value(dialog, "exportPath"));
+                Assert.Equal("/tmp/out.2/city.flt", Value(dialog, "exportPath"));
                 Set(dialog, "exportOpenFlightUseMeshes", "True");
                 Set(dialog, "exportOpenFlightFileFormatVersion", "15.6");
                 Assert.False(Find<CheckBox>(dialog, "exportOpenFlightUseMeshes").Enabled);
@@ -101,6 +101,20 @@ namespace edEditorDotNet.Tests
                 Find<CheckBox>(dialog, "exportGraphics").Checked = false;
                 lighting.Checked = false;
                 Assert.True(merge.Enabled);
+
+                CheckBox embed = Find<CheckBox>(dialog, "EmbedProps");
+                props.Checked = true;
+                Set(dialog, "ExporterName", "Collada");
+                embed.Checked = true;
+                Set(dialog, "ExporterName", "FBX");
+                Set(dialog, "ExporterName", "Collada");
+                Assert.True(embed.Checked);
+                embed.Checked = false;
+                Assert.True(Find<CheckBox>(dialog, "ReferenceFilesDifferent").Enabled);
+
+                WhenOpened(window => { });
+                Click(dialog, "okBtn");
+                Assert.Equal(DialogResult.Cancel, dialog.DialogResult);
             });
         }
 
@@ -112,11 +126,11 @@ namespace edEditorDotNet.Tests
             Find<ComboBox>(dialog, "ExportFilters").Items.Add("fbx");
             Set(dialog, "ExporterName", "FBX");
             Find<ComboBox>(dialog, "TextureFormat").Items.AddRange(new object[] { "tga", "png" });
-            Set(dialog, "exportPath", "/tmp/out/city.dae");
+            Set(dialog, "exportPath", "/tmp/out.2/city");
             Set(dialog, "exportTraffic", "True");
             DialogResult result = Show(dialog, () =>
             {
-                Assert.Equal("/tmp/out/city.fbx", Value(dialog, "exportPath"));
+                Assert.Equal("/tmp/out.2/city.fbx", Value(dialog, "exportPath"));
                 Assert.Equal("False", Value(dialog, "exportTraffic"));
                 Assert.Equal("True", Value(dialog, "exportSingleElementFile"));
                 Assert.Equal("True", Value(dialog, "ZAxisUp"));
@@ -129,6 +143,8 @@ namespace edEditorDotNet.Tests
                 Find<CheckBox>(dialog, "EmbedTexturesCheckBox").Checked = true;
                 Assert.False(format.Enabled);
                 Assert.Equal("True", Value(dialog, "embedTextures"));
+                Find<CheckBox>(dialog, "EmbedProps").Checked = false;
+                Assert.True(Find<CheckBox>(dialog, "ReferenceFilesDifferent").Enabled);
                 Click(dialog, "okBtn");
             });
             Assert.Equal(DialogResult.OK, result);
@@ -161,8 +177,7 @@ namespace edEditorDotNet.Tests
             });
             Assert.Equal("Tile Range Error", message);
             Assert.NotNull(picker);
-            Assert.Equal(DialogResult.OK, result);
-            Assert.Equal("", Value(dialog, "exportPath"));
+            Assert.Equal(DialogResult.Cancel, result);
         }
     }
 }

@@ -184,6 +184,10 @@ namespace edEditorDotNet.Tests
             });
             Assert.Equal(DialogResult.OK, result);
             Assert.Equal("FCLASS", dialog.GetFunctionalClassFieldName());
+
+            DialogBoxBase busy = Create("GisImportRoadsCustomDialog");
+            busy.AllowSubmitDialog = false;
+            Show(busy, () => Assert.False(Find<Button>(busy, "OKBtn").Enabled));
         }
 
         [Fact]

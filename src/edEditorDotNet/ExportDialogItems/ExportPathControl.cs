@@ -45,7 +45,8 @@ namespace edEditorDotNet.ExportDialogItems
         }
 
         /// <summary>
-        /// Keeps asking for a path while none is set, until the user cancels.
+        /// Keeps asking for a path while none is set, until the user cancels, which cancels the
+        /// dialog.
         /// </summary>
         public void okBtn_Click(object sender, EventArgs e)
         {
@@ -53,6 +54,7 @@ namespace edEditorDotNet.ExportDialogItems
             {
                 if (exportPath.ShowDialog() == DialogResult.Cancel)
                 {
+                    this.FindForm().DialogResult = DialogResult.Cancel;
                     return;
                 }
             }

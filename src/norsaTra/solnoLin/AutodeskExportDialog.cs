@@ -140,10 +140,10 @@ namespace norsaTra.solnoLin
                 baseExt != "")
             {
                 // Replace everything after the last dot with the primary extension, e.g.
-                // "city.dae" with "fbx" becomes "city.fbx". A path with no dot simply gets ".fbx"
-                // appended.
+                // "city.dae" with "fbx" becomes "city.fbx". A file name with no dot simply gets
+                // ".fbx" appended, even where a folder name has one.
                 int dot = path.LastIndexOf('.');
-                if (dot > -1)
+                if (dot > path.LastIndexOfAny(new char[] { '\\', '/' }))
                 {
                     path = path.Remove(dot);
                 }

@@ -20,7 +20,7 @@ namespace norsaTra.solnoLin
 
         /// <summary>
         /// Reopens the path picker for as long as exportPath.DialogValue is empty. Cancel in the
-        /// picker only leaves this handler, and okBtn's DialogResult is OK.
+        /// picker cancels the dialog, though okBtn's DialogResult is OK.
         /// </summary>
         private void okBtn_Click(object sender, EventArgs e)
         {
@@ -33,7 +33,8 @@ namespace norsaTra.solnoLin
                 //If the user wants to quit
                 if (result == DialogResult.Cancel)
                 {
-                    //Return
+                    //Return, cancelling the export
+                    this.DialogResult = DialogResult.Cancel;
                     return;
                 }
             }

@@ -292,13 +292,12 @@ namespace norsaTra.solnoLin
         #region Ok Button
 
         /// <summary>
-        /// The OK button always follows AllowSubmitDialog, which is set to true here just before it
-        /// is read.
+        /// The OK button always follows AllowSubmitDialog, which is true unless the client has
+        /// cleared it.
         /// </summary>
         private void SyncOkButton()
         {
             // The client always has to set this when they aren't busy.
-            this.AllowSubmitDialog = true;
             this.OKBtn.Enabled = this.AllowSubmitDialog;
         }
 

@@ -372,7 +372,7 @@ namespace norsaTra.solnoLin
         /// <summary>
         /// A null filter keeps both the current filter and the path. Otherwise an existing path
         /// gets its extension replaced, for example "C:\out\map.dae" with baseExt "fbx" becomes
-        /// "C:\out\map.fbx"; a path with no dot just gets ".fbx" appended.
+        /// "C:\out\map.fbx"; a file name with no dot just gets ".fbx" appended.
         /// </summary>
         private void SetFileFilters(string filter, string baseExt)
         {
@@ -386,10 +386,9 @@ namespace norsaTra.solnoLin
             if (path != null && path != "" && baseExt != null && baseExt != null &&
                 baseExt != "")
             {
-                // LastIndexOf takes the last dot anywhere, so a dot in a folder name of an
-                // extensionless path would cut at that folder.
+                // Only a dot after the last folder separator starts the extension.
                 int i = path.LastIndexOf('.');
-                if (i > -1)
+                if (i > path.LastIndexOfAny(new char[] { '\\', '/' }))
                 {
                     path = path.Remove(i);
                 }

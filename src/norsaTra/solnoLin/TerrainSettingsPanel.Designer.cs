@@ -397,7 +397,7 @@ namespace norsaTra.solnoLin
             // 
             // ClearRegionBtn
             // 
-            ClearRegionBtn.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            ClearRegionBtn.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             ClearRegionBtn.Location = new System.Drawing.Point(191, 31);
             ClearRegionBtn.Name = "ClearRegionBtn";
             ClearRegionBtn.Size = new System.Drawing.Size(79, 23);

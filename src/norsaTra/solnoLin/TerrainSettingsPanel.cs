@@ -19,6 +19,12 @@ namespace norsaTra.solnoLin
 		{
 			ClearMessageInfo();
 
+			// Removed first, so that a dialog shown again handles each change once.
+			TerrainSizeXInput.ValueChanged -= new EventHandler(TerrainSize_ValueChanged);
+			TerrainSizeYInput.ValueChanged -= new EventHandler(TerrainSize_ValueChanged);
+			TileSizeXInput.ValueChanged -= new EventHandler(TileSize_ValueChanged);
+			TileSizeYInput.ValueChanged -= new EventHandler(TileSize_ValueChanged);
+
 			TerrainSizeXInput.ValueChanged += new EventHandler(TerrainSize_ValueChanged);
 			TerrainSizeYInput.ValueChanged += new EventHandler(TerrainSize_ValueChanged);
 
