@@ -12,11 +12,7 @@ namespace edEditorDotNet
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        /// <summary>
-        /// The field name meshMerging is kept from the designer, although this group box holds the
-        /// coordinate system options.
-        /// </summary>
-        private System.Windows.Forms.GroupBox meshMerging;
+        private System.Windows.Forms.GroupBox coordinateSystem;
         private norsaTra.solnoLin.DialogRadioButton YAxisUp;
         private norsaTra.solnoLin.DialogRadioButton ZAxisUp;
         /// <summary>
@@ -46,25 +42,25 @@ namespace edEditorDotNet
         /// </summary>
         private void InitializeComponent()
         {
-            meshMerging = new System.Windows.Forms.GroupBox();
+            coordinateSystem = new System.Windows.Forms.GroupBox();
             this.ZeroOutMinHeight = new norsaTra.solnoLin.DialogCheckBox();
             this.YAxisUp = new norsaTra.solnoLin.DialogRadioButton();
             this.ZAxisUp = new norsaTra.solnoLin.DialogRadioButton();
-            meshMerging.SuspendLayout();
+            coordinateSystem.SuspendLayout();
             this.SuspendLayout();
             //
-            // meshMerging
+            // coordinateSystem
             //
-            meshMerging.Controls.Add(this.ZeroOutMinHeight);
-            meshMerging.Controls.Add(this.YAxisUp);
-            meshMerging.Controls.Add(this.ZAxisUp);
-            meshMerging.Dock = System.Windows.Forms.DockStyle.Fill;
-            meshMerging.Location = new System.Drawing.Point(0, 0);
-            meshMerging.Name = "meshMerging";
-            meshMerging.Size = new System.Drawing.Size(360, 150);
-            meshMerging.TabIndex = 22;
-            meshMerging.TabStop = false;
-            meshMerging.Text = "Coordinate system";
+            coordinateSystem.Controls.Add(this.ZeroOutMinHeight);
+            coordinateSystem.Controls.Add(this.YAxisUp);
+            coordinateSystem.Controls.Add(this.ZAxisUp);
+            coordinateSystem.Dock = System.Windows.Forms.DockStyle.Fill;
+            coordinateSystem.Location = new System.Drawing.Point(0, 0);
+            coordinateSystem.Name = "coordinateSystem";
+            coordinateSystem.Size = new System.Drawing.Size(360, 150);
+            coordinateSystem.TabIndex = 22;
+            coordinateSystem.TabStop = false;
+            coordinateSystem.Text = "Coordinate system";
             //
             // ZeroOutMinHeight
             //
@@ -106,11 +102,11 @@ namespace edEditorDotNet
             //
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(meshMerging);
+            this.Controls.Add(coordinateSystem);
             this.Name = "ExportCoordinate";
             this.Size = new System.Drawing.Size(360, 150);
-            meshMerging.ResumeLayout(false);
-            meshMerging.PerformLayout();
+            coordinateSystem.ResumeLayout(false);
+            coordinateSystem.PerformLayout();
             this.ResumeLayout(false);
         }
 

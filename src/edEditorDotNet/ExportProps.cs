@@ -112,7 +112,7 @@ namespace edEditorDotNet
             this.ReferenceOutputPathUseExportPath.TabIndex = 4;
             this.ReferenceOutputPathUseExportPath.Text = "Use export path";
             this.ReferenceOutputPathUseExportPath.UseVisualStyleBackColor = true;
-            this.ReferenceOutputPathUseExportPath.CheckedChanged += TexturePathUseExportPath_CheckedChanged;
+            this.ReferenceOutputPathUseExportPath.CheckedChanged += ReferenceOutputPathUseExportPath_CheckedChanged;
             // 
             // overwriteProps
             // 
@@ -330,7 +330,7 @@ namespace edEditorDotNet
             this.ResumeLayout();
         }
 
-        private void TexturePathUseExportPath_CheckedChanged(object sender, EventArgs e)
+        private void ReferenceOutputPathUseExportPath_CheckedChanged(object sender, EventArgs e)
         {
             SetReferencePathEnable();
         }
