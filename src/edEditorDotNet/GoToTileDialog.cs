@@ -189,13 +189,12 @@ namespace edEditorDotNet
         /// </summary>
         void TileInput_KeyPress(object sender, KeyPressEventArgs e)
         {
-            String c = e.KeyChar.ToString();
             if (Char.IsDigit(e.KeyChar))
             {
                 return;
             }
 
-            if (e.KeyChar == 8)
+            if (e.KeyChar == (char)Keys.Back)
             {
                 // allow backspace
                 return;

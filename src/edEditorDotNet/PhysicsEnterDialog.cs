@@ -189,7 +189,7 @@ namespace edEditorDotNet
 
         private void tileRange_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Only digits, '-', ',', space and backspace (8) reach the box. Pasted text skips this
+            // Only digits, '-', ',', space and backspace reach the box. Pasted text skips this
             // filter, which is why the full list is checked again.
             char key = e.KeyChar;
             if (Char.IsDigit(key))
@@ -208,7 +208,7 @@ namespace edEditorDotNet
             {
                 return;
             }
-            else if (key == 8)
+            else if (key == (char)Keys.Back)
             {
                 return;
             }

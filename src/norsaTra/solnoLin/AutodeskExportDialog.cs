@@ -136,7 +136,6 @@ namespace norsaTra.solnoLin
             if (path != null &&
                 path != "" &&
                 baseExt != null &&
-                baseExt != null &&
                 baseExt != "")
             {
                 // Replace everything after the last dot with the primary extension, e.g.

@@ -169,7 +169,7 @@ namespace norsaTra.solnoLin
 
 		public int BridgePostSlices{
 			get{ return (int)BridgePostSlicesInput.Value; }
-			set{ BridgePostSlicesInput.Value = (Decimal)value; }
+			set{ BridgePostSlicesInput.Value = value; }
 		}
 
 		/// <summary>
@@ -216,9 +216,9 @@ namespace norsaTra.solnoLin
 		/// The count goes through Decimal and is read back by truncating to int.
 		/// </summary>
 		public void SetBridgePostSlicesRange(int bpsMin, int bpsMax, int bpsInc){
-			BridgePostSlicesInput.Minimum = (Decimal)bpsMin;
-			BridgePostSlicesInput.Maximum = (Decimal)bpsMax;
-			BridgePostSlicesInput.Increment = (Decimal)bpsInc;
+			BridgePostSlicesInput.Minimum = bpsMin;
+			BridgePostSlicesInput.Maximum = bpsMax;
+			BridgePostSlicesInput.Increment = bpsInc;
 		}
 
 		public Button OkButton{

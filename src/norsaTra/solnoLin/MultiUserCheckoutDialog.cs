@@ -214,8 +214,6 @@ namespace norsaTra.solnoLin
             // The terrain side is not synced here; its controls keep their designer state until
             // the terrain toggle first changes.
             librarySelectionBox.Enabled = !createNewLibraryToggle.Checked;
-            newLibraryName.Enabled= createNewLibraryToggle.Checked;
-            librarySelectionBox.Enabled = !createNewLibraryToggle.Checked;
             newLibraryName.Enabled = createNewLibraryToggle.Checked;
 
             // Called before the dialog is shown so OK starts disabled when nothing is selected;

@@ -383,7 +383,7 @@ namespace norsaTra.solnoLin
 
             this.exportPath1.Filter = filter;
             string path = this.exportPath1.Path;
-            if (path != null && path != "" && baseExt != null && baseExt != null &&
+            if (path != null && path != "" && baseExt != null &&
                 baseExt != "")
             {
                 // Only a dot after the last folder separator starts the extension.

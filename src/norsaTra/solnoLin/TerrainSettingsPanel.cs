@@ -135,7 +135,7 @@ namespace norsaTra.solnoLin
 			// Values above the maximum are clamped to it. Values below the minimum are passed
 			// through unchanged.
 			TerrainSizeXInput.Value = Math.Min((decimal)sizeX, TerrainSizeXInput.Maximum);
-			TerrainSizeYInput.Value = Math.Min((decimal)sizeY, TerrainSizeYInput.Maximum); ;
+			TerrainSizeYInput.Value = Math.Min((decimal)sizeY, TerrainSizeYInput.Maximum);
 		}
 
 		public void SetTileSize(float tileSizeX, float tileSizeY)
